@@ -12,7 +12,7 @@ using System;
 using System.ComponentModel.Design;
 namespace Velberix.CityMaker.Controls
 {
-	//Event class for custom event implementIRenderControlsEvents.OnRcTransformHelperScaling
+	//Event class for custom event _IRenderControlEvents.RcTransformHelperScaling
 	
 	public class _IRenderControlEvents_RcTransformHelperScalingEvent {
 
@@ -32,7 +32,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcTransformHelperBoxScaling
+	//Event class for custom event _IRenderControlEvents.RcTransformHelperBoxScaling
 	
 	public class _IRenderControlEvents_RcTransformHelperBoxScalingEvent {
 
@@ -55,7 +55,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcFeaturesMoving
+	//Event class for custom event _IRenderControlEvents.RcFeaturesMoving
 	
 	public class _IRenderControlEvents_RcFeaturesMovingEvent {
 
@@ -70,7 +70,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcResPacking
+	//Event class for custom event _IRenderControlEvents.RcResPacking
 	
 	public class _IRenderControlEvents_RcResPackingEvent {
 
@@ -93,7 +93,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcBeforePresentationItemActivation
+	//Event class for custom event _IRenderControlEvents.RcBeforePresentationItemActivation
 	
 	public class _IRenderControlEvents_RcBeforePresentationItemActivationEvent {
 
@@ -116,7 +116,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcPresentationFlyToReachedDestination
+	//Event class for custom event _IRenderControlEvents.RcPresentationFlyToReachedDestination
 	
 	public class _IRenderControlEvents_RcPresentationFlyToReachedDestinationEvent {
 
@@ -138,7 +138,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcPresentationStatusChanged
+	//Event class for custom event _IRenderControlEvents.RcPresentationStatusChanged
 	
 	public class _IRenderControlEvents_RcPresentationStatusChangedEvent {
 
@@ -156,7 +156,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcUIWindowEvent
+	//Event class for custom event _IRenderControlEvents.RcUIWindowEvent
 	
 	public class _IRenderControlEvents_RcUIWindowEventEvent {
 
@@ -178,7 +178,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcInteractFocusChanged
+	//Event class for custom event _IRenderControlEvents.RcInteractFocusChanged
 	
 	public class _IRenderControlEvents_RcInteractFocusChangedEvent {
 
@@ -193,7 +193,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcLButtonDown
+	//Event class for custom event _IRenderControlEvents.RcLButtonDown
 	
 	public class _IRenderControlEvents_RcLButtonDownEvent {
 
@@ -221,7 +221,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcLButtonUp
+	//Event class for custom event _IRenderControlEvents.RcLButtonUp
 	
 	public class _IRenderControlEvents_RcLButtonUpEvent {
 
@@ -246,7 +246,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcLButtonDblClk
+	//Event class for custom event _IRenderControlEvents.RcLButtonDblClk
 	
 	public class _IRenderControlEvents_RcLButtonDblClkEvent {
 
@@ -270,7 +270,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcMButtonDown
+	//Event class for custom event _IRenderControlEvents.RcMButtonDown
 	
 	public class _IRenderControlEvents_RcMButtonDownEvent {
 
@@ -294,7 +294,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcMButtonUp
+	//Event class for custom event _IRenderControlEvents.RcMButtonUp
 	
 	public class _IRenderControlEvents_RcMButtonUpEvent {
 
@@ -318,7 +318,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcMButtonDblClk
+	//Event class for custom event _IRenderControlEvents.RcMButtonDblClk
 	
 	public class _IRenderControlEvents_RcMButtonDblClkEvent {
 
@@ -342,7 +342,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcRButtonDown
+	//Event class for custom event _IRenderControlEvents.RcRButtonDown
 	
 	public class _IRenderControlEvents_RcRButtonDownEvent {
 
@@ -366,7 +366,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcRButtonUp
+	//Event class for custom event _IRenderControlEvents.RcRButtonUp
 	
 	public class _IRenderControlEvents_RcRButtonUpEvent {
 
@@ -390,7 +390,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcRButtonDblClk
+	//Event class for custom event _IRenderControlEvents.RcRButtonDblClk
 	
 	public class _IRenderControlEvents_RcRButtonDblClkEvent {
 
@@ -414,7 +414,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcMouseMove
+	//Event class for custom event _IRenderControlEvents.RcMouseMove
 	
 	public class _IRenderControlEvents_RcMouseMoveEvent {
 
@@ -438,7 +438,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcMouseHover
+	//Event class for custom event _IRenderControlEvents.RcMouseHover
 	
 	public class _IRenderControlEvents_RcMouseHoverEvent {
 
@@ -462,7 +462,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcMouseWheel
+	//Event class for custom event _IRenderControlEvents.RcMouseWheel
 	
 	public class _IRenderControlEvents_RcMouseWheelEvent {
 
@@ -490,7 +490,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcChar
+	//Event class for custom event _IRenderControlEvents.RcChar
 	
 	public class _IRenderControlEvents_RcCharEvent {
 
@@ -515,7 +515,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcKeyDown
+	//Event class for custom event _IRenderControlEvents.RcKeyDown
 	
 	public class _IRenderControlEvents_RcKeyDownEvent {
 
@@ -533,7 +533,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcKeyUp
+	//Event class for custom event _IRenderControlEvents.RcKeyUp
 	
 	public class _IRenderControlEvents_RcKeyUpEvent {
 
@@ -554,7 +554,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcDragEnter
+	//Event class for custom event _IRenderControlEvents.RcDragEnter
 	
 	public class _IRenderControlEvents_RcDragEnterEvent {
 
@@ -587,7 +587,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcDragOver
+	//Event class for custom event _IRenderControlEvents.RcDragOver
 	
 	public class _IRenderControlEvents_RcDragOverEvent {
 
@@ -616,7 +616,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcDrop
+	//Event class for custom event _IRenderControlEvents.RcDrop
 	
 	public class _IRenderControlEvents_RcDropEvent {
 
@@ -649,7 +649,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcMouseClickSelect
+	//Event class for custom event _IRenderControlEvents.RcMouseClickSelect
 	
 	public class _IRenderControlEvents_RcMouseClickSelectEvent {
 
@@ -686,7 +686,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcMouseDragSelect
+	//Event class for custom event _IRenderControlEvents.RcMouseDragSelect
 	
 	public class _IRenderControlEvents_RcMouseDragSelectEvent {
 
@@ -707,7 +707,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcPictureExportBegin
+	//Event class for custom event _IRenderControlEvents.RcPictureExportBegin
 	
 	public class _IRenderControlEvents_RcPictureExportBeginEvent {
 
@@ -729,7 +729,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcPictureExporting
+	//Event class for custom event _IRenderControlEvents.RcPictureExporting
 	
 	public class _IRenderControlEvents_RcPictureExportingEvent {
 
@@ -750,7 +750,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcPictureExportEnd
+	//Event class for custom event _IRenderControlEvents.RcPictureExportEnd
 	
 	public class _IRenderControlEvents_RcPictureExportEndEvent {
 
@@ -771,7 +771,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcCameraFlyFinished
+	//Event class for custom event _IRenderControlEvents.RcCameraFlyFinished
 	
 	public class _IRenderControlEvents_RcCameraFlyFinishedEvent {
 
@@ -789,7 +789,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcCameraTourWaypointChanged
+	//Event class for custom event _IRenderControlEvents.RcCameraTourWaypointChanged
 	
 	public class _IRenderControlEvents_RcCameraTourWaypointChangedEvent {
 
@@ -807,7 +807,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcVideoExportBegin
+	//Event class for custom event _IRenderControlEvents.RcVideoExportBegin
 	
 	public class _IRenderControlEvents_RcVideoExportBeginEvent {
 
@@ -825,7 +825,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcVideoExporting
+	//Event class for custom event _IRenderControlEvents.RcVideoExporting
 	
 	public class _IRenderControlEvents_RcVideoExportingEvent {
 
@@ -843,7 +843,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcVideoExportEnd
+	//Event class for custom event _IRenderControlEvents.RcVideoExportEnd
 	
 	public class _IRenderControlEvents_RcVideoExportEndEvent {
 
@@ -864,7 +864,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcDataSourceDisconnected
+	//Event class for custom event _IRenderControlEvents.RcDataSourceDisconnected
 	
 	public class _IRenderControlEvents_RcDataSourceDisconnectedEvent {
 
@@ -888,7 +888,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcObjectEditing
+	//Event class for custom event _IRenderControlEvents.RcObjectEditing
 	
 	public class _IRenderControlEvents_RcObjectEditingEvent {
 
@@ -906,7 +906,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcTransformHelperMoving
+	//Event class for custom event _IRenderControlEvents.RcTransformHelperMoving
 	
 	public class _IRenderControlEvents_RcTransformHelperMovingEvent {
 
@@ -924,7 +924,7 @@ namespace Velberix.CityMaker.Controls
 	}
 
 
-	//Event class for custom event implementIRenderControlsEvents.OnRcTransformHelperRotating
+	//Event class for custom event _IRenderControlEvents.RcTransformHelperRotating
 	
 	public class _IRenderControlEvents_RcTransformHelperRotatingEvent {
 
