@@ -1006,8 +1006,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcResPacking(int totalResNo,int curResIndex){
 			_IRenderControlEvents_RcResPackingEvent e = new _IRenderControlEvents_RcResPackingEvent(totalResNo,curResIndex);
-			bool ret = parent.RaiseOnRcResPacking(parent, e);
-			return ret;
+			return parent.RaiseOnRcResPacking(parent, e);
 		}
 
 		/// <summary>
@@ -1064,8 +1063,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcLButtonDown(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcLButtonDownEvent e = new _IRenderControlEvents_RcLButtonDownEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcLButtonDown(parent, e);
-			return ret;
+			return parent.RaiseOnRcLButtonDown(parent, e);
 		}
 
 		/// <summary>
@@ -1073,8 +1071,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcLButtonUp(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcLButtonUpEvent e = new _IRenderControlEvents_RcLButtonUpEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcLButtonUp(parent, e);
-			return ret;
+			return parent.RaiseOnRcLButtonUp(parent, e);
 		}
 
 		/// <summary>
@@ -1082,8 +1079,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcLButtonDblClk(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcLButtonDblClkEvent e = new _IRenderControlEvents_RcLButtonDblClkEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcLButtonDblClk(parent, e);
-			return ret;
+			return parent.RaiseOnRcLButtonDblClk(parent, e);
 		}
 
 		/// <summary>
@@ -1091,8 +1087,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcMButtonDown(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcMButtonDownEvent e = new _IRenderControlEvents_RcMButtonDownEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcMButtonDown(parent, e);
-			return ret;
+			return parent.RaiseOnRcMButtonDown(parent, e);
 		}
 
 		/// <summary>
@@ -1100,8 +1095,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcMButtonUp(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcMButtonUpEvent e = new _IRenderControlEvents_RcMButtonUpEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcMButtonUp(parent, e);
-			return ret;
+			return parent.RaiseOnRcMButtonUp(parent, e);
 		}
 
 		/// <summary>
@@ -1109,8 +1103,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcMButtonDblClk(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcMButtonDblClkEvent e = new _IRenderControlEvents_RcMButtonDblClkEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcMButtonDblClk(parent, e);
-			return ret;
+			return parent.RaiseOnRcMButtonDblClk(parent, e);
 		}
 
 		/// <summary>
@@ -1118,8 +1111,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcRButtonDown(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcRButtonDownEvent e = new _IRenderControlEvents_RcRButtonDownEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcRButtonDown(parent, e);
-			return ret;
+			return parent.RaiseOnRcRButtonDown(parent, e);
 		}
 
 		/// <summary>
@@ -1127,8 +1119,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcRButtonUp(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcRButtonUpEvent e = new _IRenderControlEvents_RcRButtonUpEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcRButtonUp(parent, e);
-			return ret;
+			return parent.RaiseOnRcRButtonUp(parent, e);
 		}
 
 		/// <summary>
@@ -1136,8 +1127,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcRButtonDblClk(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcRButtonDblClkEvent e = new _IRenderControlEvents_RcRButtonDblClkEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcRButtonDblClk(parent, e);
-			return ret;
+			return parent.RaiseOnRcRButtonDblClk(parent, e);
 		}
 
 		/// <summary>
@@ -1145,8 +1135,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcMouseMove(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcMouseMoveEvent e = new _IRenderControlEvents_RcMouseMoveEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcMouseMove(parent, e);
-			return ret;
+			return parent.RaiseOnRcMouseMove(parent, e);
 		}
 
 		/// <summary>
@@ -1154,8 +1143,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcMouseHover(UInt32 flags,int x,int y){
 			_IRenderControlEvents_RcMouseHoverEvent e = new _IRenderControlEvents_RcMouseHoverEvent(flags,x,y);
-			bool ret = parent.RaiseOnRcMouseHover(parent, e);
-			return ret;
+			return parent.RaiseOnRcMouseHover(parent, e);
 		}
 
 		/// <summary>
@@ -1164,14 +1152,12 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcMouseWheel(UInt32 flags,Int16 delta,int x,int y){
 			_IRenderControlEvents_RcMouseWheelEvent e = new _IRenderControlEvents_RcMouseWheelEvent(flags,delta,x,y);
-			bool ret = parent.RaiseOnRcMouseWheel(parent, e);
-			return ret;
+			return parent.RaiseOnRcMouseWheel(parent, e);
 		}
 
 		public virtual bool RcChar(UInt32 flags,UInt32 @char){
 			_IRenderControlEvents_RcCharEvent e = new _IRenderControlEvents_RcCharEvent(flags,@char);
-			bool ret = parent.RaiseOnRcChar(parent, e);
-			return ret;
+			return parent.RaiseOnRcChar(parent, e);
 		}
 
 		/// <summary>
@@ -1179,8 +1165,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcKeyDown(UInt32 flags,UInt32 @char){
 			_IRenderControlEvents_RcKeyDownEvent e = new _IRenderControlEvents_RcKeyDownEvent(flags,@char);
-			bool ret = parent.RaiseOnRcKeyDown(parent, e);
-			return ret;
+			return parent.RaiseOnRcKeyDown(parent, e);
 		}
 
 		/// <summary>
@@ -1188,8 +1173,7 @@ namespace Velberix.CityMaker.Controls
 		/// </summary>
 		public virtual bool RcKeyUp(UInt32 flags,UInt32 @char){
 			_IRenderControlEvents_RcKeyUpEvent e = new _IRenderControlEvents_RcKeyUpEvent(flags,@char);
-			bool ret = parent.RaiseOnRcKeyUp(parent, e);
-			return ret;
+			return parent.RaiseOnRcKeyUp(parent, e);
 		}
 
 		/// <summary>
